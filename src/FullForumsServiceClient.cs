@@ -117,8 +117,20 @@ namespace Microsoft.Forums.MelreRo.Forums {
             return base.Channel.GetDeletedItems(parentId, objectType, startRange);
         }
         
+        public Microsoft.Forums.MelreRo.Forums.BriefForumsContainer GetBriefForums(string brandName, int locale) {
+            return base.Channel.GetBriefForums(brandName, locale);
+        }
+        
+        public Microsoft.Forums.MelreRo.Forums.BriefThreadsContainer GetBriefThreadsByForum(System.Guid forumId, int pageIndex, int pageSize) {
+            return base.Channel.GetBriefThreadsByForum(forumId, pageIndex, pageSize);
+        }
+        
         public Microsoft.Forums.MelreRo.Forums.ForumFactsContainer GetForumFactsByBrand(string brandName, int locale) {
             return base.Channel.GetForumFactsByBrand(brandName, locale);
+        }
+        
+        public Microsoft.Forums.MelreRo.Forums.BriefMessagesContainer GetBriefMessages(System.Guid threadId, int pageIndex, int pageSize) {
+            return base.Channel.GetBriefMessages(threadId, pageIndex, pageSize);
         }
         
         public Microsoft.Forums.MelreRo.Forums.MessageHistorysContainer GetMessageHistory(System.Guid messageId) {
