@@ -57,7 +57,9 @@ public class ForumsClientTests : IDisposable {
         Assert.Equal(expected, client.GetForumThreads(Setup, 0, 10, true).Threads.Select(t => t.Id));
         Assert.Equal(expected, client.GetForumThreadsBrief(Setup, 0, 10, true).Threads.Select(t => t.Id));
         Assert.Equal(expected, client.GetThreadsByForumBrief(Setup, 0, 10, true).Threads.Select(t => t.Id));
-        Assert.Equal(expected, client.GetBriefThreadsByForum(Setup, 0, 10).Threads.Select(t => t.Id));
+        var page = client.GetBriefThreadsByForum(Setup, 1, 2);
+        Assert.Equal(3, page.TotalCount);
+        Assert.Equal(Hangs, page.Threads.Single().Id);
     }
 
     [Fact]
