@@ -34,8 +34,7 @@ namespace Microsoft.Forums.MelreRo.Forums
         [System.ServiceModel.OperationContractAttribute(Action="http://forums.microsoft.com/service/IForumsService/GetForumThreads", ReplyAction="http://forums.microsoft.com/service/IForumsService/GetForumThreadsResponse")]
         ThreadsContainer GetForumThreads(System.Guid forumId, int pageIndex, int pageSize, bool loadBody);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://forums.microsoft.com/service/IForumsService/GetUnansweredQuestionThreads", ReplyAction="http://forums.microsoft.com/service/IForumsService/GetUnansweredQuestionThreadsResponse" +
-            "")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://forums.microsoft.com/service/IForumsService/GetUnansweredQuestionThreads", ReplyAction="http://forums.microsoft.com/service/IForumsService/GetUnansweredQuestionThreadsResponse")]
         ThreadsContainer GetUnansweredQuestionThreads(System.Guid forumId, int pageIndex, int pageSize, bool loadBody);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://forums.microsoft.com/service/IForumsService/GetAnsweredQuestionThreads", ReplyAction="http://forums.microsoft.com/service/IForumsService/GetAnsweredQuestionThreadsResponse")]
